@@ -52,7 +52,7 @@ namespace ZenveRa.GUI
         public bool ReadOnly {
             get { return !btnOK.Enabled; }
             // Read-only also locks the source type; the getter reflects only the OK button.
-            set { TypeReadOnly = btnOK.Enabled = pgcSourcePropertyEditor.Enabled = pgcGeneral.Enabled = !value; }
+            set { TypeReadOnly = value; btnOK.Enabled = pgcSourcePropertyEditor.Enabled = pgcGeneral.Enabled = !value; }
         }
 
         public bool TypeReadOnly {

@@ -19,6 +19,38 @@ namespace ZenveRa.GUI.ClientAPI {
     [System.Runtime.Serialization.EnumMemberAttribute()]
     Debug = 3,
   }
+  
+  [System.Runtime.Serialization.DataContractAttribute(Name="JobStatus")]
+  public enum JobStatus : int {
+    
+    [System.Runtime.Serialization.EnumMemberAttribute()]
+    Stopped = 0,
+    
+    [System.Runtime.Serialization.EnumMemberAttribute()]
+    Watching = 1,
+  }
+  
+  [System.Runtime.Serialization.DataContractAttribute(Name="Job")]
+  public partial class Job {
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public int Id { get; set; }
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public string Name { get; set; }
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public string Description { get; set; }
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public ZenveRa.Common.SourceType SourceType { get; set; }
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public ZenveRa.GUI.ClientAPI.JobStatus Status { get; set; }
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public ZenveRa.Common.JobConfiguration Configuration { get; set; }
+  }
 }
 
 namespace ZenveRa.GUI.ExportAPI {
@@ -35,6 +67,24 @@ namespace ZenveRa.GUI.ExportAPI {
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IExportAPI/ExportData", ReplyAction="http://tempuri.org/IExportAPI/ExportDataResponse")]
     System.Threading.Tasks.Task<string> ExportDataAsync(string jobName, ZenveRa.Common.SourceType sourceType);
+  }
+  
+  public partial class ExportAPIClient : System.ServiceModel.ClientBase<ZenveRa.GUI.ExportAPI.IExportAPI>, ZenveRa.GUI.ExportAPI.IExportAPI {
+    
+    public ExportAPIClient() {
+    }
+    
+    public ExportAPIClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+            base(binding, remoteAddress) {
+    }
+    
+    public string ExportData(string jobName, ZenveRa.Common.SourceType sourceType) {
+      return base.Channel.ExportData(jobName, sourceType);
+    }
+    
+    public System.Threading.Tasks.Task<string> ExportDataAsync(string jobName, ZenveRa.Common.SourceType sourceType) {
+      return base.Channel.ExportDataAsync(jobName, sourceType);
+    }
   }
 }
 
@@ -112,5 +162,87 @@ namespace ZenveRa.GUI.ClientAPI {
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IClientAPI/EditJob", ReplyAction="http://tempuri.org/IClientAPI/EditJobResponse")]
     System.Threading.Tasks.Task EditJobAsync(int jobId, ZenveRa.Common.JobConfiguration config);
+  }
+  
+  public partial class ClientAPIClient : System.ServiceModel.ClientBase<ZenveRa.GUI.ClientAPI.IClientAPI>, ZenveRa.GUI.ClientAPI.IClientAPI {
+    
+    public ClientAPIClient() {
+    }
+    
+    public ClientAPIClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+            base(binding, remoteAddress) {
+    }
+    
+    public ZenveRa.GUI.ClientAPI.Job[] GetJobList() {
+      return base.Channel.GetJobList();
+    }
+    
+    public System.Threading.Tasks.Task<ZenveRa.GUI.ClientAPI.Job[]> GetJobListAsync() {
+      return base.Channel.GetJobListAsync();
+    }
+    
+    public ZenveRa.Common.AuthorizationMethod GetSourceAuthorizationMethod(int jobId) {
+      return base.Channel.GetSourceAuthorizationMethod(jobId);
+    }
+    
+    public System.Threading.Tasks.Task<ZenveRa.Common.AuthorizationMethod> GetSourceAuthorizationMethodAsync(int jobId) {
+      return base.Channel.GetSourceAuthorizationMethodAsync(jobId);
+    }
+    
+    public string GetSourceAuthorizationUrl(int jobId) {
+      return base.Channel.GetSourceAuthorizationUrl(jobId);
+    }
+    
+    public System.Threading.Tasks.Task<string> GetSourceAuthorizationUrlAsync(int jobId) {
+      return base.Channel.GetSourceAuthorizationUrlAsync(jobId);
+    }
+    
+    public void CreateJob(ZenveRa.Common.JobConfiguration config) {
+      base.Channel.CreateJob(config);
+    }
+    
+    public System.Threading.Tasks.Task CreateJobAsync(ZenveRa.Common.JobConfiguration config) {
+      return base.Channel.CreateJobAsync(config);
+    }
+    
+    public void StartJobWatch(int jobId, ZenveRa.Common.AuthorizationData srcAuth) {
+      base.Channel.StartJobWatch(jobId, srcAuth);
+    }
+    
+    public System.Threading.Tasks.Task StartJobWatchAsync(int jobId, ZenveRa.Common.AuthorizationData srcAuth) {
+      return base.Channel.StartJobWatchAsync(jobId, srcAuth);
+    }
+    
+    public void StopJobWatch(int jobId) {
+      base.Channel.StopJobWatch(jobId);
+    }
+    
+    public System.Threading.Tasks.Task StopJobWatchAsync(int jobId) {
+      return base.Channel.StopJobWatchAsync(jobId);
+    }
+    
+    public void ResetJob(int jobId, ZenveRa.Common.AuthorizationData srcAuth) {
+      base.Channel.ResetJob(jobId, srcAuth);
+    }
+    
+    public System.Threading.Tasks.Task ResetJobAsync(int jobId, ZenveRa.Common.AuthorizationData srcAuth) {
+      return base.Channel.ResetJobAsync(jobId, srcAuth);
+    }
+    
+    public void DeleteJob(int jobId) {
+      base.Channel.DeleteJob(jobId);
+    }
+    
+    public System.Threading.Tasks.Task DeleteJobAsync(int jobId) {
+      return base.Channel.DeleteJobAsync(jobId);
+    }
+    
+    public void EditJob(int jobId, ZenveRa.Common.JobConfiguration config) {
+      base.Channel.EditJob(jobId, config);
+    }
+    
+    public System.Threading.Tasks.Task EditJobAsync(int jobId, ZenveRa.Common.JobConfiguration config) {
+      return base.Channel.EditJobAsync(jobId, config);
+    }
   }
 }
