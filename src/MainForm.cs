@@ -22,6 +22,13 @@ namespace ZenveRa.GUI
         private readonly IClientAPI client;
         private readonly IExportAPI export;
 
+        static MainForm()
+        {
+            // Mono's WCF client hands the end of a blocking call to the caller's synchronization context. Installed by
+            // Windows Forms, that context waits for the very message loop the call blocks, and the call times out.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
         public MainForm(IClientAPI client, IExportAPI export)
         {
             InitializeComponent();

@@ -93,9 +93,12 @@ namespace ZenveRa.GUI.Tests
         {
             // Help reads the guide beside the running executable, which here is the test host: so this assembly
             // runs it in a process of its own.
-            var start = new ProcessStartInfo("mono", "\"" + new Uri(typeof(Ui).Assembly.CodeBase).LocalPath + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            var start = new ProcessStartInfo("mono", "\"" + new Uri(typeof(Ui).Assembly.CodeBase).LocalPath + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             using (Process process = Process.Start(start))
-                Assert.Contains("Administrator's Guide", process.StandardOutput.ReadToEnd());
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                Assert.True(output.Contains("Administrator's Guide"), output + process.StandardError.ReadToEnd());
+            }
         }
 
         [Fact]

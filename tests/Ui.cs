@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -36,7 +38,7 @@ namespace ZenveRa.GUI.Tests
         }
 
         /// <summary>Runs <paramref name="act"/> from the message loop once a matching form is shown.</summary>
-        public static void WhenOpen(Func<Form, bool> match, Action<Form> act)
+        public static IDisposable WhenOpen(Func<Form, bool> match, Action<Form> act)
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
@@ -47,13 +49,14 @@ namespace ZenveRa.GUI.Tests
                 act(form);
             };
             timer.Start();
+            return timer;
         }
     }
 
-    /// <summary>The stand-in agent on a free loopback port, with the console's clients for it.</summary>
+    /// <summary>The stand-in agent, started as its README says, on a free loopback port; with the console's clients.</summary>
     public sealed class AgentFixture : IDisposable
     {
-        private readonly ServiceHost host;
+        private readonly Process agent;
 
         public AgentFixture()
         {
@@ -61,7 +64,9 @@ namespace ZenveRa.GUI.Tests
             listener.Start();
             string baseAddress = string.Format("http://localhost:{0}/ZenveRa/", ((IPEndPoint)listener.LocalEndpoint).Port);
             listener.Stop();
-            host = AgentService.Host(baseAddress);
+            string exe = Path.Combine(Path.GetDirectoryName(new Uri(typeof(AgentService).Assembly.CodeBase).LocalPath), "ZenveRa.Agent.exe");
+            agent = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + baseAddress) { UseShellExecute = false, RedirectStandardOutput = true });
+            agent.StandardOutput.ReadLine();
             Client = new ClientAPIClient(new BasicHttpBinding(), new EndpointAddress(baseAddress + "ClientAPI"));
             Export = new ExportAPIClient(new BasicHttpBinding(), new EndpointAddress(baseAddress + "ExportAPI"));
         }
@@ -76,7 +81,8 @@ namespace ZenveRa.GUI.Tests
 
         public void Dispose()
         {
-            host.Close();
+            agent.Kill();
+            agent.Dispose();
         }
     }
 }
