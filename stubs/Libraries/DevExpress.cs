@@ -352,15 +352,24 @@ namespace DevExpress.XtraVerticalGrid
             get { return propertyGrid; }
             set
             {
-                if (propertyGrid != null) propertyGrid.SelectedGridItemChanged -= ShowDescription;
+                if (propertyGrid != null)
+                {
+                    propertyGrid.SelectedGridItemChanged -= ShowDescription;
+                    propertyGrid.SelectedObjectsChanged -= ShowDescription;
+                }
                 propertyGrid = value;
-                if (propertyGrid != null) propertyGrid.SelectedGridItemChanged += ShowDescription;
+                if (propertyGrid != null)
+                {
+                    propertyGrid.SelectedGridItemChanged += ShowDescription;
+                    propertyGrid.SelectedObjectsChanged += ShowDescription;
+                }
             }
         }
 
-        private void ShowDescription(object sender, SelectedGridItemChangedEventArgs e)
+        private void ShowDescription(object sender, EventArgs e)
         {
-            var property = e.NewSelection == null ? null : e.NewSelection.PropertyDescriptor;
+            var item = propertyGrid.SelectedGridItem;
+            var property = item == null ? null : item.PropertyDescriptor;
             Text = property == null ? string.Empty : property.Description;
         }
     }
