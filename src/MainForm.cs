@@ -69,19 +69,24 @@ namespace ZenveRa.GUI
         }
 
         /// <summary>
-        /// Asks the agent how the job's source is authorized and, for web authorization, lets the user sign in.
-        /// False when the user cancels the sign-in.
+        /// Acts on the selected job once the user has signed in where the agent asks for web authorization; a
+        /// cancelled sign-in does nothing.
         /// </summary>
-        private bool Authorize(Job job, out AuthorizationData authorization)
+        private void WithAuthorizedJob(Action<Job, AuthorizationData> action)
         {
-            authorization = null;
-            if (client.GetSourceAuthorizationMethod(job.Id) != AuthorizationMethod.WebAuthorization) return true;
-            using (var dialog = new WebAuthorization(client.GetSourceAuthorizationUrl(job.Id)))
+            WithSelectedJob(job =>
             {
-                if (dialog.ShowDialog(this) != DialogResult.OK) return false;
-                authorization = new GoogleAuthorizationData { Code = dialog.AuthorizationToken };
-                return true;
-            }
+                AuthorizationData authorization = null;
+                if (client.GetSourceAuthorizationMethod(job.Id) == AuthorizationMethod.WebAuthorization)
+                {
+                    using (var dialog = new WebAuthorization(client.GetSourceAuthorizationUrl(job.Id)))
+                    {
+                        if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                        authorization = new GoogleAuthorizationData { Code = dialog.AuthorizationToken };
+                    }
+                }
+                action(job, authorization);
+            });
         }
 
         private void ConfirmNewJob(object sender, CancelEventArgs e)
@@ -131,11 +136,7 @@ namespace ZenveRa.GUI
 
         private void StartClick(object sender, EventArgs e)
         {
-            WithSelectedJob(job =>
-            {
-                AuthorizationData authorization;
-                if (Authorize(job, out authorization)) client.StartJobWatch(job.Id, authorization);
-            });
+            WithAuthorizedJob((job, authorization) => client.StartJobWatch(job.Id, authorization));
         }
 
         private void StopClick(object sender, EventArgs e)
@@ -145,11 +146,7 @@ namespace ZenveRa.GUI
 
         private void ResetClick(object sender, EventArgs e)
         {
-            WithSelectedJob(job =>
-            {
-                AuthorizationData authorization;
-                if (Authorize(job, out authorization)) client.ResetJob(job.Id, authorization);
-            });
+            WithAuthorizedJob((job, authorization) => client.ResetJob(job.Id, authorization));
         }
 
         private void ExportClick(object sender, EventArgs e)
