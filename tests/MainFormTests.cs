@@ -26,10 +26,15 @@ namespace ZenveRa.GUI.Tests
             return main;
         }
 
-        private static JobEntity Row(MainForm main, string name)
+        private static DataGridViewRow GridRow(MainForm main, string name)
         {
             return Ui.Field<DataGridView>(main, "dgvJobs").Rows.Cast<DataGridViewRow>()
-                .Select(row => (JobEntity)row.DataBoundItem).Single(job => job.Name == name);
+                .Single(row => ((JobEntity)row.DataBoundItem).Name == name);
+        }
+
+        private static JobEntity Row(MainForm main, string name)
+        {
+            return (JobEntity)GridRow(main, name).DataBoundItem;
         }
 
         [Fact]
@@ -84,8 +89,8 @@ namespace ZenveRa.GUI.Tests
             agent.Client.CreateJob(new JobConfiguration { Name = "S3", SourceConfiguration = new AmazonSourceConfiguration() });
             using (MainForm main = Open())
             {
-                var grid = Ui.Field<DataGridView>(main, "dgvJobs");
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(row => ((JobEntity)row.DataBoundItem).Name == "S3").Cells[0];
+                DataGridViewRow row = GridRow(main, "S3");
+                row.DataGridView.CurrentCell = row.Cells[0];
                 Ui.Click(main, "btnStart");
                 Assert.Equal(JobStatus.Watching, agent.Job("S3").Status);
                 Assert.Equal(JobStatus.Watching, Row(main, "S3").Status);
